@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class NewSmoothLookAt : MonoBehaviour
+{
+	public Transform target;
+}
