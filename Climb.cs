@@ -19,6 +19,7 @@ static class Climb
 		var image = new GameObject ();
 		var walkZone = Make ("ChangeAnim");
 		var summit = Make ("isKinemetic");
+		summit.position.Y = 9;
 		foreach (var zone in new[] { walkZone, summit })
 			new standAndWalkAnimHandler { gameObject = zone, btns = new[] { button }, cube = summit, newMan = newMan, completeImage = image };
 		var lookAt = new NewSmoothLookAt { gameObject = new GameObject { parent = new GameObject { parent = newMan } } };
@@ -37,6 +38,6 @@ static class Climb
 		Enter (walkZone, climber);
 		walkZone.SendMessage ("ChangeWalkAnim");
 		Enter (summit, newMan);
-		MonoBehaviour.print ($"snow {snow.ptLeft.isPlaying} {snow.ptRight.isPlaying}, newMan {newMan.activeSelf}, button {button.activeSelf}, {animator.state}, at summit {lookAt.target == summit}, panel {panel.activeSelf}, {Time.time}");
+		MonoBehaviour.print ($"snow {snow.ptLeft.isPlaying} {snow.ptRight.isPlaying}, newMan {newMan.activeSelf}, button {button.activeSelf}, {animator.state}, at summit {lookAt.target == summit}, panel {panel.activeSelf}, {Time.time}, {climber.position}");
 	}
 }

@@ -28,7 +28,7 @@ public class standAndWalkAnimHandler : MonoBehaviour
 	{
 		if(other.gameObject.tag=="Player" && this.gameObject.tag=="ChangeAnim")
 		{
-			other.transform.position = cube.transform.position * Time.deltaTime;
+			other.transform.position = cube.transform.position;
 			foreach(GameObject movingMan in btns)
 			{
 				movingMan.gameObject.SetActive (false);

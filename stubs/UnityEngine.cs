@@ -7,7 +7,7 @@ using System.Reflection;
 
 public static class Time
 {
-	public static float deltaTime = 0.02f, time;
+	public static float time;
 }
 
 public class Component
