@@ -16,16 +16,14 @@ static class Climb
 		var hand = Make ("leftHand");
 		var snow = new SnowParticleScript { gameObject = hand, ptLeft = new ParticleSystem (), ptRight = new ParticleSystem () };
 		var button = new GameObject ();
-		var image = new GameObject ();
 		var walkZone = Make ("ChangeAnim");
 		var summit = Make ("isKinemetic");
 		summit.position.Y = 9;
 		foreach (var zone in new[] { walkZone, summit })
-			new standAndWalkAnimHandler { gameObject = zone, btns = new[] { button }, cube = summit, newMan = newMan, completeImage = image };
+			new standAndWalkAnimHandler { gameObject = zone, btns = new[] { button }, cube = summit, newMan = newMan, completeImage = new GameObject () };
 		var lookAt = new NewSmoothLookAt { gameObject = new GameObject { parent = new GameObject { parent = newMan } } };
-		var game = new GameObject ();
+		GameObject game = new (), panel = new ();
 		var climb = new ClimbTestScript { gameObject = game, Player = climber };
-		var panel = new GameObject ();
 		new GameplayScript { gameObject = game, gameCompletePanel = panel };
 		new GoogleMobileAdsDemoScript { gameObject = game };
 		foreach (var started in new[] { hand, walkZone, summit })
