@@ -29,9 +29,9 @@ public class standAndWalkAnimHandler : MonoBehaviour
 		if(other.gameObject.tag=="Player" && this.gameObject.tag=="ChangeAnim")
 		{
 			other.transform.position = cube.transform.position;
-			foreach(GameObject movingMan in btns)
+			foreach(GameObject button in btns)
 			{
-				movingMan.gameObject.SetActive (false);
+				button.gameObject.SetActive (false);
 			}
 			other.GetComponent <Animator> ().enabled = false;
 			stopwalk ();
